@@ -1,0 +1,21 @@
+/// <summary>
+/// Serializable so Unity can store and restore this binding.
+/// </summary>
+[System.Serializable]
+public class NguiLocalizationKeyBinding : NguiTextBinding
+{
+    UILocalize _localize;
+
+    public NguiLocalizationKeyBinding()
+    {
+    }
+
+    public override void Awake()
+    {
+        base.Awake();
+    }
+
+    protected override void ApplyNewValue(string newValue)
+    {
+    }
+}
