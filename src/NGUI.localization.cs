@@ -13,9 +13,11 @@ public class NguiLocalizationKeyBinding : NguiTextBinding
     public override void Awake()
     {
         base.Awake();
+        _localize = GetComponent<UILocalize>();
     }
 
     protected override void ApplyNewValue(string newValue)
     {
+        _localize.key = newValue;
     }
 }

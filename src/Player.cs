@@ -1,0 +1,4 @@
+public class Player {
+    public int Gold;
+    public int Diamond;
+}

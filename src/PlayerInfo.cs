@@ -1,0 +1,4 @@
+public class PlayerInfo {
+    public static PlayerInfo inst = new PlayerInfo();
+    public Player player = new Player();
+}
