@@ -37,7 +37,7 @@ public class Utils {
     }
 
     public static string GetTodayDate() {
-        // Local time, with month and day not zero-padded.
-        return System.DateTime.Now.ToString("yyyyMd");
+        // Local time, with month and day zero-padded.
+        return System.DateTime.Now.ToString("yyyyMMdd");
     }
 }

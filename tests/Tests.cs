@@ -24,9 +24,9 @@ public class Tests {
     }
 
     [Fact]
-    public void TodayDateIsUnpadded() {
+    public void TodayDateIsZeroPadded() {
         DateTime now = DateTime.Now;
-        Assert.Equal($"{now.Year}{now.Month}{now.Day}", Utils.GetTodayDate());
+        Assert.Equal($"{now.Year}{now.Month:D2}{now.Day:D2}", Utils.GetTodayDate());
     }
 
     [Fact]
