@@ -6,10 +6,6 @@ public class NguiLocalizationKeyBinding : NguiTextBinding
 {
     UILocalize _localize;
 
-    public NguiLocalizationKeyBinding()
-    {
-    }
-
     public override void Awake()
     {
         base.Awake();
